@@ -1,0 +1,9 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace jalvevan
+{
+    public class getnewbinary : Form
+    {
+    }
+}
