@@ -92,7 +92,7 @@ namespace jalvevan
             this.jobGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.jobGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.jobGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.jobGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.jobGrid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
@@ -252,6 +252,7 @@ namespace jalvevan
                 BindingSource bs = new BindingSource();
                 bs.DataSource = reportjobs.Tables[0];
                 this.jobGrid.DataSource = bs;
+                this.jobGrid.AutoResizeColumns();
             }
             else
             {

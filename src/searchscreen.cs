@@ -197,7 +197,7 @@ namespace jalvevan
             this.jobGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.jobGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.jobGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.jobGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.jobGrid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
@@ -240,7 +240,7 @@ namespace jalvevan
             this.detailGrid.AllowUserToAddRows = false;
             this.detailGrid.AllowUserToDeleteRows = false;
             this.detailGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.detailGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.detailGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.detailGrid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             this.detailGrid.ColumnHeadersDefaultCellStyle = headerCellStyle;
             this.detailGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -389,6 +389,7 @@ namespace jalvevan
                 BindingSource bs = new BindingSource();
                 bs.DataSource = foundjobs.Tables[0];
                 this.jobGrid.DataSource = bs;
+                this.jobGrid.AutoResizeColumns();
             }
             else
             {
@@ -428,6 +429,7 @@ namespace jalvevan
                 this.statusBox.AppendText("Job Detail Download Error: " + ex.Message + "\n");
             }
             this.detailGrid.DataSource = fields;
+            this.detailGrid.AutoResizeColumns();
         }
 
         private void jobGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
