@@ -354,11 +354,6 @@ namespace jalvevan
 
         private void dosearch()
         {
-            if (this.searchText.Text.ToString() == "")
-            {
-                MessageBox.Show("Search Text Cannot Be Empty!");
-                return;
-            }
             string searchtype = searchfields[this.searchType.SelectedIndex];
             string show = "OPEN";
             if (this.showJobs.SelectedIndex == 1)
