@@ -166,6 +166,7 @@ namespace jalvevan
                 // enabled with whatever data was loaded.
                 loggedin = 1;
                 button1.Visible = false;
+                button2.Visible = true;
                 label1.Text="User Logged In: "+myname;
                 label1.ForeColor = Color.Blue;
                 if (issuperadmin == "YES")
