@@ -76,7 +76,7 @@ namespace jalvevan.Tests
                 Assert.True(System.IO.Directory.Exists(@"C:\jalvevan\tempdir\"));
 
                 Ui.Click(main, "Button1Click");
-                Assert.Equal("User Logged In: Smith & Hale Law Offices", Ui.Get<Label>(main, "label1").Text);
+                Assert.Equal("User Logged In: " + stub.Service.Data.Tables["Admin"].Rows[0]["Name"], Ui.Get<Label>(main, "label1").Text);
                 Assert.False(Ui.Get<Button>(main, "button1").Visible);
                 Assert.True(Ui.Get<Button>(main, "button2").Visible);
                 foreach (string menu in new[] { "administrationToolStripMenuItem", "searchToolStripMenuItem", "reportsToolStripMenuItem", "jobsToolStripMenuItem" })
