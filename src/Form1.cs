@@ -173,6 +173,7 @@ namespace jalvevan
                 {
                     //Enable Super-Admin-only areas
                     menuStrip1.Items["administrationToolStripMenuItem"].Visible = true;
+                    menuStrip1.Items["requestorAdminToolStripMenuItem"].Visible = false;
                     menuStrip1.Items["searchToolStripMenuItem"].Visible = true;
                     menuStrip1.Items["reportsToolStripMenuItem"].Visible = true;
                 }
@@ -180,6 +181,7 @@ namespace jalvevan
                 {
                     //Enable non-Super-Admin access
                     menuStrip1.Items["requestorAdminToolStripMenuItem"].Visible = true;
+                    menuStrip1.Items["administrationToolStripMenuItem"].Visible = false;
                     menuStrip1.Items["searchToolStripMenuItem"].Visible = true;
                     menuStrip1.Items["reportsToolStripMenuItem"].Visible = true;
                 }

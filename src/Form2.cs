@@ -155,16 +155,6 @@ namespace jalvevan
 
         private void savesettings()
         {
-            if (this.usernameBox.Text.ToString() == "")
-            {
-                MessageBox.Show("User Name Cannot Be Empty!");
-                return;
-            }
-            if (this.passwordBox.Text.ToString() == "")
-            {
-                MessageBox.Show("Password Cannot Be Empty!");
-                return;
-            }
             try
             {
                 // The work order folder is created first; on Windows this also creates the

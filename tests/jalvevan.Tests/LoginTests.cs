@@ -92,9 +92,11 @@ namespace jalvevan.Tests
         [Fact]
         public void UpdateProfileLogsInAgainAsTheRequestor()
         {
-            stub.WriteConfig(Seed.Requestor, Seed.RequestorPass);
+            stub.WriteConfig(Seed.Admin, Seed.AdminPass);
             using (Form1 main = Start())
             {
+                Ui.Click(main, "Button1Click");
+                stub.WriteConfig(Seed.Requestor, Seed.RequestorPass);
                 Ui.Click(main, "Button2Click");
                 Assert.Equal("User Logged In: Jane Porter", Ui.Get<Label>(main, "label1").Text);
                 Assert.True(Shown(main, "requestorAdminToolStripMenuItem"));
