@@ -90,7 +90,7 @@ namespace jalvevan
             this.addrGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.addrGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.addrGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.addrGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
             headerCellStyle.ForeColor = Color.Blue;
@@ -182,7 +182,7 @@ namespace jalvevan
             filter();
         }
 
-        // Keeps the rows whose street or city contains the search text.
+        // Keeps the rows whose street or city has a word starting with the search text.
         private void filter()
         {
             if (addrview == null)
@@ -196,13 +196,15 @@ namespace jalvevan
             }
             else
             {
-                string like = "'*" + likeText(s) + "*'";
+                // A word of the street or the city must start with the text: "T" finds Tacoma
+                // and "12 Third Ave", not every address holding a "t".
+                string t = likeText(s);
                 string f = "";
                 foreach (string c in new string[] { "Addr", "City" })
                 {
                     if (addrview.Table.Columns.Contains(c))
                     {
-                        f += (f == "" ? "" : " OR ") + c + " LIKE " + like;
+                        f += (f == "" ? "" : " OR ") + c + " LIKE '" + t + "*' OR " + c + " LIKE '* " + t + "*'";
                     }
                 }
                 addrview.RowFilter = f;

@@ -89,7 +89,7 @@ namespace jalvevan
             this.courtGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.courtGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.courtGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.courtGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
             headerCellStyle.ForeColor = Color.Blue;
@@ -168,6 +168,10 @@ namespace jalvevan
                 DataTable t = wacourts.Tables.Contains("WACourt") ? wacourts.Tables["WACourt"] : wacourts.Tables[0];
                 courtview = new DataView(t);
                 this.courtGrid.DataSource = courtview;
+                if (this.courtGrid.Columns.Contains("CourtID"))
+                {
+                    this.courtGrid.Columns["CourtID"].FillWeight = 20;
+                }
             }
             this.ActiveControl = this.searchbox;
             filter();

@@ -162,6 +162,9 @@ namespace jalvevan
         private void button1_Click(object sender, EventArgs e)
         {
             findbranch();
+            // The next zip typed replaces this one.
+            this.zipbox.Focus();
+            this.zipbox.SelectAll();
         }
     }
 }
