@@ -156,7 +156,7 @@ namespace jalvevan
             }
             string city = found.Table.Columns.Contains("City") ? found["City"].ToString() : "";
             this.statusBox.AppendText("Zip " + z + (city == "" ? "" : " (" + city + ")") + ":\n");
-            this.statusBox.AppendText("Use The " + found[col].ToString() + " Branch Office For " + kind + " Jobs.\n");
+            this.statusBox.AppendText("Branch Office For " + kind + " Jobs: " + found[col].ToString() + "\n");
         }
 
         private void button1_Click(object sender, EventArgs e)
