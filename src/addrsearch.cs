@@ -90,8 +90,7 @@ namespace jalvevan
             this.addrGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.addrGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.addrGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                        headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
             headerCellStyle.ForeColor = Color.Blue;
             this.addrGrid.ColumnHeadersDefaultCellStyle = headerCellStyle;
@@ -170,10 +169,16 @@ namespace jalvevan
                 addrview = new DataView(t);
                 this.addrGrid.DataSource = addrview;
                 // Only the five address fields are shown; ids and visibility flags stay hidden.
+                string[] shown = { "Addr", "Addr1", "City", "State", "Zip" };
+                int[] widths = { 220, 140, 130, 50, 80 };
                 foreach (DataGridViewColumn col in this.addrGrid.Columns)
                 {
-                    col.Visible = col.Name == "Addr" || col.Name == "Addr1" || col.Name == "City"
-                        || col.Name == "State" || col.Name == "Zip";
+                    int i = Array.IndexOf(shown, col.Name);
+                    col.Visible = i >= 0;
+                    if (i >= 0)
+                    {
+                        col.Width = widths[i];
+                    }
                 }
             }
             this.searchbox.Text = firststring ?? "";

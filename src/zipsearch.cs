@@ -166,5 +166,16 @@ namespace jalvevan
             this.zipbox.Focus();
             this.zipbox.SelectAll();
         }
+
+        // Escape closes the help.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+            {
+                this.Close();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 }
