@@ -25,7 +25,7 @@ namespace jalvevan.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Server = new StubServer(new Service(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml")), port);
+            Server = new StubServer(new Service(Path.Combine(Path.GetDirectoryName(typeof(StubFixture).Assembly.Location), "seed.xml")), port);
             Server.Start();
             Type settings = typeof(jalvevan.Form1).Assembly.GetType("jalvevan.Properties.Settings");
             ApplicationSettingsBase defaults = (ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
