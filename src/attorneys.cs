@@ -101,7 +101,7 @@ namespace jalvevan
             this.attyGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.attyGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.attyGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.attyGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.attyGrid.Location = new Point(6, 19);
             this.attyGrid.MultiSelect = false;
             this.attyGrid.Name = "attyGrid";

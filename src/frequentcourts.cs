@@ -107,7 +107,7 @@ namespace jalvevan
             this.courtGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.courtGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.courtGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.courtGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.courtGrid.Location = new Point(6, 19);
             this.courtGrid.MultiSelect = false;
             this.courtGrid.Name = "courtGrid";
@@ -288,7 +288,9 @@ namespace jalvevan
             try
             {
                 wacourts = rrr.getWACourts(username, password);
-                if (wacourts.Tables.Contains("WACourt"))
+                int count = wacourts.Tables.Contains("WACourt") ? wacourts.Tables[0].Rows.Count : 0;
+                this.statusBox.AppendText(count.ToString() + " Washington Courts Downloaded.\n");
+                if (count > 0)
                 {
                     this.wacourt.DataSource = wacourts.Tables[0];
                     this.wacourt.DisplayMember = "Court";

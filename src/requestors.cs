@@ -110,7 +110,7 @@ namespace jalvevan
             this.secGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.secGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.secGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.secGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.secGrid.Location = new Point(6, 19);
             this.secGrid.MultiSelect = false;
             this.secGrid.Name = "secGrid";
