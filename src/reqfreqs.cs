@@ -130,7 +130,7 @@ namespace jalvevan
             this.addrGrid.AllowUserToDeleteRows = false;
             alternatingCellStyle.BackColor = Color.FromArgb(220, 255, 255);
             this.addrGrid.AlternatingRowsDefaultCellStyle = alternatingCellStyle;
-            this.addrGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.addrGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.addrGrid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
             headerCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             headerCellStyle.BackColor = SystemColors.Control;
