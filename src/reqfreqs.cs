@@ -456,6 +456,8 @@ namespace jalvevan
                 addrtable.Columns.Add("Requestor", typeof(string));
                 foreach (DataRow row in addrtable.Rows)
                 {
+                    // SecID 0 marks a firm-wide address.
+                    row["Requestor"] = "All Requestors";
                     foreach (DataRow sec in secdata.Tables["Secs"].Rows)
                     {
                         if (sec["SecID"].ToString() == row["SecID"].ToString())
