@@ -316,6 +316,31 @@ namespace jalvevan
             return openprocessjobs;
         }
         #endregion
+        // Builds a request the way reqdocz.savedocument does: root named after the operation, then
+        // username, password and the fields given as name/value pairs.
+        public string buildRequest(string username, string password, string operation, params string[] fields)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.AppendChild(doc.CreateNode(XmlNodeType.XmlDeclaration, "", ""));
+            doc.AppendChild(doc.CreateElement("", operation, ""));
+            string[] all = new string[fields.Length + 4];
+            all[0] = "username";
+            all[1] = username;
+            all[2] = "password";
+            all[3] = password;
+            fields.CopyTo(all, 4);
+            for (int i = 0; i < all.Length; i += 2)
+            {
+                XmlElement el = doc.CreateElement("", all[i], "");
+                el.AppendChild(doc.CreateTextNode(all[i + 1]));
+                doc.ChildNodes.Item(1).AppendChild(el);
+            }
+            StringWriter stringwriter = new StringWriter();
+            XmlTextWriter writer = new XmlTextWriter(stringwriter);
+            writer.Formatting = Formatting.Indented;
+            doc.WriteTo(writer);
+            return stringwriter.ToString();
+        }
         public string keyCheck(string test)
         {
             if (test.Length > 2)

@@ -260,30 +260,6 @@ namespace jalvevan
             dogrid();
         }
 
-        // Builds the request the way reqdocz.savedocument does: root named after the operation,
-        // then username, password and the fields given as name/value pairs.
-        private string request(string operation, params string[] fields)
-        {
-            XmlDocument doc = new XmlDocument();
-            XmlNode docNode = doc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            doc.AppendChild(docNode);
-            XmlElement root = doc.CreateElement("", operation, "");
-            doc.AppendChild(root);
-            List<string> all = new List<string> { "username", username, "password", password };
-            all.AddRange(fields);
-            for (int i = 0; i < all.Count; i += 2)
-            {
-                XmlElement el = doc.CreateElement("", all[i], "");
-                el.AppendChild(doc.CreateTextNode(all[i + 1]));
-                doc.ChildNodes.Item(1).AppendChild(el);
-            }
-            System.IO.StringWriter stringwriter = new System.IO.StringWriter();
-            XmlTextWriter writer = new XmlTextWriter(stringwriter);
-            writer.Formatting = Formatting.Indented;
-            doc.WriteTo(writer);
-            return stringwriter.ToString();
-        }
-
         private void saveattorney(bool change)
         {
             if (this.attyname.Text == "")
@@ -303,11 +279,11 @@ namespace jalvevan
                 ws.Proxy = null;
                 if (change)
                 {
-                    back = ws.editAttorney(request("EditAttorney", "AttyID", attyid, "Atty", this.attyname.Text));
+                    back = ws.editAttorney(rrr.buildRequest(username, password, "EditAttorney", "AttyID", attyid, "Atty", this.attyname.Text));
                 }
                 else
                 {
-                    back = ws.addAttorney(request("AddAttorney", "Atty", this.attyname.Text));
+                    back = ws.addAttorney(rrr.buildRequest(username, password, "AddAttorney", "Atty", this.attyname.Text));
                 }
                 this.statusBox.AppendText(back + "\n");
             }

@@ -19,6 +19,7 @@ namespace jalvevan
     {
         public string username;
         public string password;
+        ReUseCode rrr = new ReUseCode();
         public string udocid;
         public string udocdis;
         public string udoc;
@@ -215,38 +216,9 @@ namespace jalvevan
         // Builds the request as reqdocz.savedocument does: a root element named after the
         // operation holding username, password and the given fields, then sends it. The form
         // closes when the service answers OK.
-        private void sendrequest(string operation, string[] names, string[] values)
+        private void sendrequest(string operation, params string[] fields)
         {
-            XmlDocument doc = new XmlDocument();
-            //Generate the XML declaration.
-            XmlNode docNode = doc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            doc.AppendChild(docNode);
-            XmlElement root = doc.CreateElement("", char.ToUpper(operation[0]) + operation.Substring(1), "");
-            doc.AppendChild(root);
-
-            XmlElement EMail = doc.CreateElement("", "username", "");
-            XmlText EMailText = doc.CreateTextNode(username);
-            EMail.AppendChild(EMailText);
-            doc.ChildNodes.Item(1).AppendChild(EMail);
-
-            XmlElement pword = doc.CreateElement("", "password", "");
-            XmlText pwordText = doc.CreateTextNode(password);
-            pword.AppendChild(pwordText);
-            doc.ChildNodes.Item(1).AppendChild(pword);
-
-            for (int i = 0; i < names.Length; i++)
-            {
-                XmlElement field = doc.CreateElement("", names[i], "");
-                XmlText fieldText = doc.CreateTextNode(values[i]);
-                field.AppendChild(fieldText);
-                doc.ChildNodes.Item(1).AppendChild(field);
-            }
-
-            System.IO.StringWriter stringwriter = new System.IO.StringWriter();
-            XmlTextWriter writer = new XmlTextWriter(stringwriter);
-            writer.Formatting = Formatting.Indented;
-            doc.WriteTo(writer);
-            string updatestring = stringwriter.ToString();
+            string updatestring = rrr.buildRequest(username, password, char.ToUpper(operation[0]) + operation.Substring(1), fields);
             string back = "";
             try
             {
@@ -281,14 +253,12 @@ namespace jalvevan
                 MessageBox.Show("Actual Documents Cannot Be Empty!");
                 return;
             }
-            sendrequest("editReqFreqDoc",
-                new string[] { "DocID", "Display", "Document" },
-                new string[] { udocid, this.docdis.Text, this.doc.Text });
+            sendrequest("editReqFreqDoc", "DocID", udocid, "Display", this.docdis.Text, "Document", this.doc.Text);
         }
 
         private void deletedocument()
         {
-            sendrequest("delReqFreqDoc", new string[] { "DocID" }, new string[] { udocid });
+            sendrequest("delReqFreqDoc", "DocID", udocid);
         }
 
         private void button1_Click(object sender, EventArgs e)

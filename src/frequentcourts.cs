@@ -303,30 +303,6 @@ namespace jalvevan
             }
         }
 
-        // Builds the request the way reqdocz.savedocument does: root named after the operation,
-        // then username, password and the fields given as name/value pairs.
-        private string request(string operation, params string[] fields)
-        {
-            XmlDocument doc = new XmlDocument();
-            XmlNode docNode = doc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            doc.AppendChild(docNode);
-            XmlElement root = doc.CreateElement("", operation, "");
-            doc.AppendChild(root);
-            List<string> all = new List<string> { "username", username, "password", password };
-            all.AddRange(fields);
-            for (int i = 0; i < all.Count; i += 2)
-            {
-                XmlElement el = doc.CreateElement("", all[i], "");
-                el.AppendChild(doc.CreateTextNode(all[i + 1]));
-                doc.ChildNodes.Item(1).AppendChild(el);
-            }
-            System.IO.StringWriter stringwriter = new System.IO.StringWriter();
-            XmlTextWriter writer = new XmlTextWriter(stringwriter);
-            writer.Formatting = Formatting.Indented;
-            doc.WriteTo(writer);
-            return stringwriter.ToString();
-        }
-
         private void savecourt(bool remove)
         {
             if (!remove && this.wacourt.SelectedValue == null)
@@ -346,13 +322,13 @@ namespace jalvevan
                 ws.Proxy = null;
                 if (remove)
                 {
-                    back = ws.delFreqCourt(request("DelFreqCourt", "CourtID", courtid));
+                    back = ws.delFreqCourt(rrr.buildRequest(username, password, "DelFreqCourt", "CourtID", courtid));
                     courtid = "";
                     this.chosen.Text = "";
                 }
                 else
                 {
-                    back = ws.addFreqCourt(request("AddFreqCourt", "CourtID", this.wacourt.SelectedValue.ToString()));
+                    back = ws.addFreqCourt(rrr.buildRequest(username, password, "AddFreqCourt", "CourtID", this.wacourt.SelectedValue.ToString()));
                 }
                 this.statusBox.AppendText(back + "\n");
             }

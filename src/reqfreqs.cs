@@ -544,38 +544,9 @@ namespace jalvevan
 
         // Builds the request as reqdocz.savedocument does: a root element named after the
         // operation holding username, password and the given fields, then sends it.
-        private string sendrequest(string operation, string[] names, string[] values)
+        private string sendrequest(string operation, params string[] fields)
         {
-            XmlDocument doc = new XmlDocument();
-            //Generate the XML declaration.
-            XmlNode docNode = doc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            doc.AppendChild(docNode);
-            XmlElement root = doc.CreateElement("", char.ToUpper(operation[0]) + operation.Substring(1), "");
-            doc.AppendChild(root);
-
-            XmlElement EMail = doc.CreateElement("", "username", "");
-            XmlText EMailText = doc.CreateTextNode(username);
-            EMail.AppendChild(EMailText);
-            doc.ChildNodes.Item(1).AppendChild(EMail);
-
-            XmlElement pword = doc.CreateElement("", "password", "");
-            XmlText pwordText = doc.CreateTextNode(password);
-            pword.AppendChild(pwordText);
-            doc.ChildNodes.Item(1).AppendChild(pword);
-
-            for (int i = 0; i < names.Length; i++)
-            {
-                XmlElement field = doc.CreateElement("", names[i], "");
-                XmlText fieldText = doc.CreateTextNode(values[i]);
-                field.AppendChild(fieldText);
-                doc.ChildNodes.Item(1).AppendChild(field);
-            }
-
-            System.IO.StringWriter stringwriter = new System.IO.StringWriter();
-            XmlTextWriter writer = new XmlTextWriter(stringwriter);
-            writer.Formatting = Formatting.Indented;
-            doc.WriteTo(writer);
-            string updatestring = stringwriter.ToString();
+            string updatestring = rrr.buildRequest(username, password, char.ToUpper(operation[0]) + operation.Substring(1), fields);
             string back = "";
             try
             {
@@ -621,15 +592,13 @@ namespace jalvevan
             string back;
             if (action == "ADMIN")
             {
-                back = sendrequest("addAdminFreqAddr",
-                    new string[] { "SecID", "Addr", "Addr1", "City", "State", "Zip" },
-                    new string[] { this.secBox.SelectedValue.ToString(), this.addr.Text, this.addr1.Text, this.city.Text, this.state.Text, this.zip.Text });
+                back = sendrequest("addAdminFreqAddr", "SecID", this.secBox.SelectedValue.ToString(),
+                    "Addr", this.addr.Text, "Addr1", this.addr1.Text, "City", this.city.Text, "State", this.state.Text, "Zip", this.zip.Text);
             }
             else
             {
                 back = sendrequest("addReqFreqAddr",
-                    new string[] { "Addr", "Addr1", "City", "State", "Zip" },
-                    new string[] { this.addr.Text, this.addr1.Text, this.city.Text, this.state.Text, this.zip.Text });
+                    "Addr", this.addr.Text, "Addr1", this.addr1.Text, "City", this.city.Text, "State", this.state.Text, "Zip", this.zip.Text);
             }
             if (back == "OK")
             {
@@ -650,9 +619,8 @@ namespace jalvevan
             {
                 return;
             }
-            string back = sendrequest("editReqFreqAddr",
-                new string[] { "AddrID", "Addr", "Addr1", "City", "State", "Zip" },
-                new string[] { row.Cells["AddrID"].Value.ToString(), this.addr.Text, this.addr1.Text, this.city.Text, this.state.Text, this.zip.Text });
+            string back = sendrequest("editReqFreqAddr", "AddrID", row.Cells["AddrID"].Value.ToString(),
+                "Addr", this.addr.Text, "Addr1", this.addr1.Text, "City", this.city.Text, "State", this.state.Text, "Zip", this.zip.Text);
             if (back == "OK")
             {
                 clearfields();
@@ -668,9 +636,7 @@ namespace jalvevan
                 MessageBox.Show("Choose One Of Your Own Addresses In The List First!");
                 return;
             }
-            string back = sendrequest("delReqFreqAddr",
-                new string[] { "AddrID" },
-                new string[] { row.Cells["AddrID"].Value.ToString() });
+            string back = sendrequest("delReqFreqAddr", "AddrID", row.Cells["AddrID"].Value.ToString());
             if (back == "OK")
             {
                 clearfields();

@@ -305,30 +305,6 @@ namespace jalvevan
             dogrid();
         }
 
-        // Builds the request the way reqdocz.savedocument does: root named after the operation,
-        // then username, password and the fields given as name/value pairs.
-        private string request(string operation, params string[] fields)
-        {
-            XmlDocument doc = new XmlDocument();
-            XmlNode docNode = doc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
-            doc.AppendChild(docNode);
-            XmlElement root = doc.CreateElement("", operation, "");
-            doc.AppendChild(root);
-            List<string> all = new List<string> { "username", username, "password", password };
-            all.AddRange(fields);
-            for (int i = 0; i < all.Count; i += 2)
-            {
-                XmlElement el = doc.CreateElement("", all[i], "");
-                el.AppendChild(doc.CreateTextNode(all[i + 1]));
-                doc.ChildNodes.Item(1).AppendChild(el);
-            }
-            System.IO.StringWriter stringwriter = new System.IO.StringWriter();
-            XmlTextWriter writer = new XmlTextWriter(stringwriter);
-            writer.Formatting = Formatting.Indented;
-            doc.WriteTo(writer);
-            return stringwriter.ToString();
-        }
-
         private void saverequestor(bool change)
         {
             // One message at a time, in the order of the fields on the form.
@@ -359,12 +335,12 @@ namespace jalvevan
                 ws.Proxy = null;
                 if (change)
                 {
-                    back = ws.editRequestor(request("EditRequestor", "SecID", secid, "Sec", this.secname.Text,
+                    back = ws.editRequestor(rrr.buildRequest(username, password, "EditRequestor", "SecID", secid, "Sec", this.secname.Text,
                         "Email", this.secemail.Text, "Password", this.secpass.Text));
                 }
                 else
                 {
-                    back = ws.addRequestor(request("AddRequestor", "Sec", this.secname.Text,
+                    back = ws.addRequestor(rrr.buildRequest(username, password, "AddRequestor", "Sec", this.secname.Text,
                         "Email", this.secemail.Text, "Password", this.secpass.Text));
                 }
                 this.statusBox.AppendText(back + "\n");
