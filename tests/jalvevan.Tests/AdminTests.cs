@@ -21,17 +21,9 @@ namespace jalvevan.Tests
         // act on the screen and closes it; Form1 then reloads.
         Form1 Open<T>(string handler, Action<T> act) where T : Form
         {
-            stub.WriteConfig(Seed.Admin, Seed.AdminPass);
-            Form1 main = new Form1();
-            Ui.Invoke(main, "getsettings");
-            Exception error = null;
-            Ui.WhenShown<T>(f =>
-            {
-                try { act(f); } catch (Exception ex) { error = ex; }
-                f.Close();
-            });
-            Ui.Invoke(main, handler, main, EventArgs.Empty);
-            if (error != null) throw error;
+            Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass);
+            Ui.Drive(act);
+            Ui.Open(main, handler);
             return main;
         }
 
@@ -89,9 +81,7 @@ namespace jalvevan.Tests
             Assert.Contains("rita2@smithlaw.example", Col(main.secs, "Email"));
             Assert.Contains("3 Requestors Downloaded.", Ui.Get<RichTextBox>(main, "statusText").Text);
 
-            stub.WriteConfig("rita2@smithlaw.example", "newpass");
-            Form1 asRita = new Form1();
-            Ui.Invoke(asRita, "getsettings");
+            Form1 asRita = stub.LogIn("rita2@smithlaw.example", "newpass");
             Forget("Secs", "Sec", "Rita Changed");
             Assert.Equal("NO", asRita.ds.Tables["Credentials"].Rows[0]["IsClient"].ToString());
             Assert.Equal("Rita Changed", asRita.ds.Tables["Credentials"].Rows[0]["Name"].ToString());

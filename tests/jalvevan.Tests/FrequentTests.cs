@@ -21,34 +21,6 @@ namespace jalvevan.Tests
             this.fx = fx;
         }
 
-        Form1 Login(string user, string pass)
-        {
-            fx.WriteConfig(user, pass);
-            Form1 main = new Form1();
-            Ui.Click(main, "Button1Click");
-            return main;
-        }
-
-        // Runs act on the dialog of type T once it shows, then closes it; an assertion failing
-        // inside is rethrown after ShowDialog returns.
-        static Exception failure;
-        static void Drive<T>(Action<T> act) where T : Form
-        {
-            Ui.WhenShown<T>(f =>
-            {
-                try { act(f); }
-                catch (Exception ex) { failure = failure ?? ex; }
-                finally { f.Close(); }
-            });
-        }
-
-        static void Open(Form1 main, string menuHandler)
-        {
-            failure = null;
-            Ui.Click(main, menuHandler);
-            if (failure != null) throw new Exception("In dialog: " + failure.Message, failure);
-        }
-
         static DataGridView Pick(Form form, string grid, string col, string value)
         {
             DataGridView g = Ui.Get<DataGridView>(form, grid);
@@ -74,8 +46,8 @@ namespace jalvevan.Tests
         [Fact]
         public void J8_RequestorAddsChangesAndRemovesAnAddress()
         {
-            Form1 main = Login(Seed.Requestor, Seed.RequestorPass);
-            Drive<reqfreqs>(f =>
+            Form1 main = fx.LogIn(Seed.Requestor, Seed.RequestorPass);
+            Ui.Drive<reqfreqs>(f =>
             {
                 Fill(f, "77 Test Ave", "Seattle", "WA", "98101");
                 Ui.Click(f, "button1_Click");
@@ -85,15 +57,15 @@ namespace jalvevan.Tests
                 Ui.Get<TextBox>(f, "city").Text = "Everett";
                 Ui.Click(f, "button2_Click");
             });
-            Open(main, "FrequentAddressesToolStripMenuItemClick");
+            Ui.Open(main, "FrequentAddressesToolStripMenuItemClick");
             Assert.Equal("Everett", Rows(main.addrs, "FAddr", "Addr", "77 Test Ave").Single()["City"]);
 
-            Drive<reqfreqs>(f =>
+            Ui.Drive<reqfreqs>(f =>
             {
                 Pick(f, "addrGrid", "Addr", "77 Test Ave");
                 Ui.Click(f, "button3_Click");
             });
-            Open(main, "FrequentAddressesToolStripMenuItemClick");
+            Ui.Open(main, "FrequentAddressesToolStripMenuItemClick");
             Assert.Empty(Rows(main.addrs, "FAddr", "Addr", "77 Test Ave"));
             Assert.Single(Rows(main.addrs, "FAddr", "Addr", "1200 Broadway"));
         }
@@ -101,13 +73,13 @@ namespace jalvevan.Tests
         [Fact]
         public void J9_RequestorEditsAndDeletesADocumentFromReqdocz()
         {
-            Form1 main = Login(Seed.Requestor, Seed.RequestorPass);
-            Drive<reqdocz>(d =>
+            Form1 main = fx.LogIn(Seed.Requestor, Seed.RequestorPass);
+            Ui.Drive<reqdocz>(d =>
             {
                 Ui.Get<TextBox>(d, "docdis").Text = "TST";
                 Ui.Get<TextBox>(d, "doc").Text = "TEST PAPERS";
                 Ui.Click(d, "button1_Click");
-                Drive<editreqfreqdoc>(e =>
+                Ui.Drive<editreqfreqdoc>(e =>
                 {
                     Assert.Equal("TEST PAPERS", Ui.Get<TextBox>(e, "doc").Text);
                     Ui.Get<TextBox>(e, "docdis").Text = "TST2";
@@ -116,29 +88,29 @@ namespace jalvevan.Tests
                 });
                 Ui.Invoke(d, "docGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, Pick(d, "docGrid", "Display", "TST").SelectedRows[0].Index));
             });
-            Open(main, "FrequentDocumentsToolStripMenuItemClick");
+            Ui.Open(main, "FrequentDocumentsToolStripMenuItemClick");
             Assert.Equal("CHANGED PAPERS", Rows(main.docs, "FDoc", "Display", "TST2").Single()["Documents"]);
 
-            Drive<reqdocz>(d =>
+            Ui.Drive<reqdocz>(d =>
             {
-                Drive<editreqfreqdoc>(e => Ui.Click(e, "button2_Click"));
+                Ui.Drive<editreqfreqdoc>(e => Ui.Click(e, "button2_Click"));
                 Ui.Invoke(d, "docGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, Pick(d, "docGrid", "Display", "TST2").SelectedRows[0].Index));
             });
-            Open(main, "FrequentDocumentsToolStripMenuItemClick");
+            Ui.Open(main, "FrequentDocumentsToolStripMenuItemClick");
             Assert.Empty(Rows(main.docs, "FDoc", "Display", "TST2"));
         }
 
         [Fact]
         public void J13_AdminAddsAnAddressForARequestor()
         {
-            Form1 main = Login(Seed.Admin, Seed.AdminPass);
-            Drive<reqfreqs>(f =>
+            Form1 main = fx.LogIn(Seed.Admin, Seed.AdminPass);
+            Ui.Drive<reqfreqs>(f =>
             {
                 Ui.Get<ComboBox>(f, "secBox").SelectedValue = "11";
                 Fill(f, "88 Admin Rd", "Tacoma", "WA", "98402");
                 Ui.Click(f, "button1_Click");
             });
-            Open(main, "AddressesToolStripMenuItemClick");
+            Ui.Open(main, "AddressesToolStripMenuItemClick");
             Assert.Equal("11", Rows(main.addrs, "FAddr", "Addr", "88 Admin Rd").Single()["SecID"]);
 
             DataRow mine = Rows(new ReUseCode().getAddr(Seed.Requestor, Seed.RequestorPass), "FAddr", "Addr", "88 Admin Rd").Single();
@@ -151,18 +123,18 @@ namespace jalvevan.Tests
         public void EmptyFieldsShowAMessageAndSendNothing()
         {
             int addrs = fx.Service.Data.Tables["FAddr"].Rows.Count;
-            Form1 main = Login(Seed.Requestor, Seed.RequestorPass);
+            Form1 main = fx.LogIn(Seed.Requestor, Seed.RequestorPass);
             using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
             {
-                Drive<reqfreqs>(f =>
+                Ui.Drive<reqfreqs>(f =>
                 {
                     Fill(f, "99 Empty St", "", "WA", "98101");
                     Ui.Click(f, "button1_Click");
                 });
-                Open(main, "FrequentAddressesToolStripMenuItemClick");
+                Ui.Open(main, "FrequentAddressesToolStripMenuItemClick");
 
                 editreqfreqdoc edit = new editreqfreqdoc { username = Seed.Requestor, password = Seed.RequestorPass, udocid = "2", udocdis = "SUBP", udoc = "" };
-                Drive<editreqfreqdoc>(e => Ui.Click(e, "button1_Click"));
+                Ui.Drive<editreqfreqdoc>(e => Ui.Click(e, "button1_Click"));
                 edit.ShowDialog();
                 Assert.Equal(new[] { "City Cannot Be Empty!", "Actual Documents Cannot Be Empty!" }, boxes.Texts);
             }

@@ -24,20 +24,11 @@ namespace jalvevan.Tests
         // handler, runs fill on it and closes it; returns the message boxes shown meanwhile.
         List<string> RunJobForm<T>(string menuHandler, Action<T> fill) where T : Form
         {
-            stub.WriteConfig(Seed.Admin, Seed.AdminPass);
-            Exception error = null;
-            using (Form1 main = new Form1())
+            using (Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass))
             using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
             {
-                Ui.Invoke(main, "getsettings");
-                Ui.WhenShown<T>(f =>
-                {
-                    try { fill(f); }
-                    catch (Exception ex) { error = ex; }
-                    finally { f.Close(); }
-                });
-                Ui.Invoke(main, menuHandler, main, EventArgs.Empty);
-                if (error != null) throw error;
+                Ui.Drive(fill);
+                Ui.Open(main, menuHandler);
                 return boxes.Texts;
             }
         }

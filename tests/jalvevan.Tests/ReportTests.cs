@@ -17,14 +17,6 @@ namespace jalvevan.Tests
             this.stub = stub;
         }
 
-        Form1 LoggedIn()
-        {
-            stub.WriteConfig(Seed.Admin, Seed.AdminPass);
-            Form1 main = new Form1();
-            Ui.Invoke(main, "getsettings");
-            return main;
-        }
-
         string NewJob(string op, string caseno)
         {
             string reply = stub.Service.Call(op, "<" + op + "><username>" + Seed.Admin + "</username><password>" + Seed.AdminPass
@@ -41,15 +33,14 @@ namespace jalvevan.Tests
         {
             List<string> rows = null;
             string t = null, s = null;
-            Ui.WhenShown<jobreports>(f =>
+            Ui.Drive<jobreports>(f =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(f, "jobGrid");
                 rows = Column(grid, "JobNum").Zip(Column(grid, "Type"), (n, ty) => n + " " + ty).ToList();
                 t = f.Text;
                 s = Ui.Get<RichTextBox>(f, "statusBox").Text;
-                f.Close();
             });
-            Ui.Invoke(main, handler, main, EventArgs.Empty);
+            Ui.Open(main, handler);
             title = t;
             status = s;
             return rows;
@@ -60,7 +51,7 @@ namespace jalvevan.Tests
         {
             string process = NewJob("newProcessJob", "H3-R-1");
             string courier = NewJob("newCourierJob", "H3-R-2");
-            Form1 main = LoggedIn();
+            Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass);
             string title, status;
 
             List<string> all = Report(main, "AllOpenJobsToolStripMenuItemClick", out title, out status);
@@ -83,12 +74,12 @@ namespace jalvevan.Tests
         [Fact]
         public void SearchByCaseNumberOpenOrAllShowsDetailsAndFindsNothingWithoutError()
         {
-            Form1 main = LoggedIn();
+            Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass);
             List<string> open = null, all = null, none = null;
             Dictionary<string, string> details = null;
             string status = null;
             Ui.MessageBoxes boxes = Ui.CatchMessageBoxes();
-            Ui.WhenShown<searchscreen>(f =>
+            Ui.Drive<searchscreen>(f =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(f, "jobGrid");
                 Ui.Get<TextBox>(f, "searchText").Text = "26-2-0";
@@ -107,9 +98,8 @@ namespace jalvevan.Tests
                 Ui.Click(f, "button1_Click");
                 none = Column(grid, "JobNum");
                 status = Ui.Get<RichTextBox>(f, "statusBox").Text;
-                f.Close();
             });
-            Ui.Invoke(main, "SearchScreenToolStripMenuItemClick", main, EventArgs.Empty);
+            Ui.Open(main, "SearchScreenToolStripMenuItemClick");
             boxes.Dispose();
 
             Assert.Contains("1001", open);

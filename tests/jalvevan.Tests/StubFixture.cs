@@ -45,6 +45,15 @@ namespace jalvevan.Tests
                 + "</username><password>" + password + "</password></login></config>");
         }
 
+        /// <summary>Saves the login as Login Setup does and logs in with Form1's Log In.</summary>
+        public Form1 LogIn(string username, string password)
+        {
+            WriteConfig(username, password);
+            Form1 main = new Form1();
+            Ui.Click(main, "Button1Click");
+            return main;
+        }
+
         public void Dispose()
         {
             Server.Stop();

@@ -50,6 +50,30 @@ namespace jalvevan.Tests
             timer.Start();
         }
 
+        static Exception failure;
+
+        /// <summary>
+        /// Runs act on the dialog of type T once it shows, then closes it; a failure inside is
+        /// rethrown by Open after ShowDialog returns.
+        /// </summary>
+        public static void Drive<T>(Action<T> act) where T : Form
+        {
+            WhenShown<T>(f =>
+            {
+                try { act(f); }
+                catch (Exception ex) { failure = failure ?? ex; }
+                finally { f.Close(); }
+            });
+        }
+
+        /// <summary>Calls the handler of owner that shows the dialogs armed by Drive.</summary>
+        public static void Open(object owner, string handler)
+        {
+            failure = null;
+            Click(owner, handler);
+            if (failure != null) throw new Exception("In dialog: " + failure.Message, failure);
+        }
+
         /// <summary>Closes every message box shown until disposed and keeps its text.</summary>
         public static MessageBoxes CatchMessageBoxes()
         {
