@@ -1,3 +1,5 @@
+// Part of the stand-in for the RALMELIN web service (see Program.cs): the write operations of the
+// Administration screens (attorneys, requestors, frequent courts), for the admin's own firm only.
 using System.Data;
 using System.Linq;
 using System.Xml;
