@@ -32,9 +32,7 @@ namespace RalmelinStub
 
         string AddRow(string table, params string[] colsAndValues)
         {
-            DataRow row = Data.Tables[table].NewRow();
-            for (int i = 0; i < colsAndValues.Length; i += 2) row[colsAndValues[i]] = colsAndValues[i + 1];
-            Data.Tables[table].Rows.Add(row);
+            Data.Tables[table].Rows.Add(NewRow(table, colsAndValues));
             return "OK";
         }
 
