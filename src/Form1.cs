@@ -464,8 +464,8 @@ namespace jalvevan
             //new super admin job entry
             if (loggedin == 1)
             {
-                // The job form receives references to the sets loaded at the time it is opened. A
-                // later getsettings replaces the fields but not the ones this form already holds.
+                // The job form writes placeholder rows and prefixes into the sets it receives, so
+                // they are reloaded after it closes and the next job form gets clean ones.
                 jobentry bz= new jobentry();
                 bz.username=username;
                 bz.password=password;
@@ -479,7 +479,7 @@ namespace jalvevan
                 bz.branchdata=brch;
                 bz.zipz=zips;
                 bz.ShowDialog();
-                
+                getsettings();
             }
         }
         
@@ -548,7 +548,7 @@ namespace jalvevan
                 czz.branchdata=brch;
                 czz.zipz=zips;
                 czz.ShowDialog();
-                
+                getsettings();
             }
         }
     }

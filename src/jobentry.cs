@@ -124,8 +124,8 @@ namespace jalvevan
             // Numbering runs down from the row count. With 5 rows, including the added "Select"
             // row, the labels become "4 - ...", "3 - ...", and so on down to "0 - ...". The prefix
             // is written into the Court column of the shared courtdata table, so every later read
-            // of that column sees it. A second Load on the same DataSet would add the prefix
-            // twice.
+            // of that column sees it. Form1 reloads the sets after this form closes, so each Load
+            // numbers fresh rows.
             int r = cview.Table.Rows.Count;
             foreach (DataRow cnewkrow in cview.Table.Rows)
             {

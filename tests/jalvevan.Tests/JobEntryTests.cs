@@ -109,6 +109,22 @@ namespace jalvevan.Tests
         }
 
         [Fact]
+        public void AJobFormOpenedAfterAnotherInOneLoginListsEachCourtOnceNumberedOnce()
+        {
+            using (Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass))
+            {
+                Ui.Drive<jobentry>(f => { });
+                Ui.Open(main, "NewProcessJobToolStripMenuItemClick");
+                string[] courts = null;
+                Ui.Drive<courierentry>(f => courts = ((DataView)Ui.Get<ComboBox>(f, "courtbox").DataSource)
+                    .Cast<DataRowView>().Select(r => r["Court"].ToString()).ToArray());
+                Ui.Open(main, "NewMessengerJobToolStripMenuItemClick");
+                Assert.Single(courts, c => c.EndsWith("Select"));
+                Assert.All(courts, c => Assert.Matches(@"^\d+ - \D", c));
+            }
+        }
+
+        [Fact]
         public void ProcessJobWithoutDocumentInstructionIsRefusedAndNotStored()
         {
             int jobs = stub.Service.Data.Tables["Job"].Rows.Count;
