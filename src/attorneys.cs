@@ -290,6 +290,9 @@ namespace jalvevan
             {
                 MessageBox.Show(back + "Error: " + ex.Message.ToString());
             }
+            // The reloaded grid highlights its first row, so the chosen attorney is forgotten.
+            attyid = "";
+            this.attyname.Text = "";
             dogrid();
         }
 

@@ -348,6 +348,11 @@ namespace jalvevan
             {
                 MessageBox.Show(back + "Error: " + ex.Message.ToString());
             }
+            // The reloaded grid highlights its first row, so the chosen requestor is forgotten.
+            secid = "";
+            this.secname.Text = "";
+            this.secemail.Text = "";
+            this.secpass.Text = "";
             dogrid();
         }
 

@@ -47,20 +47,27 @@ namespace jalvevan.Tests
                 stub.Service.Data.Tables[table].Rows.Remove(r);
         }
 
+        // A second Change without a new click on a row would otherwise rename the row of the first.
         [Fact]
-        public void AttorneysAddsOneAndRenamesIt()
+        public void AttorneysAddsOneRenamesItAndRefusesAChangeWithNoRowClicked()
         {
-            Form1 main = Open<attorneys>("AttorneysToolStripMenuItemClick", f =>
+            using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
             {
-                Ui.Get<TextBox>(f, "attyname").Text = "Ann Added";
-                Ui.Click(f, "button1_Click");
-                Choose(f, "attyGrid", "attyGrid_CellClick", "Atty", "Ann Added");
-                Ui.Get<TextBox>(f, "attyname").Text = "Ann Renamed";
-                Ui.Click(f, "button2_Click");
-            });
-            Forget("Attys", "Atty", "Ann Renamed");
-            Assert.Equal(new[] { "Robert Smith", "Alice Hale", "Ann Renamed" }, Col(main.attys, "Atty"));
-            Assert.Contains("3 Attorneys Downloaded.", Ui.Get<RichTextBox>(main, "statusText").Text);
+                Form1 main = Open<attorneys>("AttorneysToolStripMenuItemClick", f =>
+                {
+                    Ui.Get<TextBox>(f, "attyname").Text = "Ann Added";
+                    Ui.Click(f, "button1_Click");
+                    Choose(f, "attyGrid", "attyGrid_CellClick", "Atty", "Ann Added");
+                    Ui.Get<TextBox>(f, "attyname").Text = "Ann Renamed";
+                    Ui.Click(f, "button2_Click");
+                    Ui.Get<TextBox>(f, "attyname").Text = "Robert Smith Jr";
+                    Ui.Click(f, "button2_Click");
+                });
+                Forget("Attys", "Atty", "Ann Renamed");
+                Assert.Equal(new[] { "Robert Smith", "Alice Hale", "Ann Renamed" }, Col(main.attys, "Atty"));
+                Assert.Contains("3 Attorneys Downloaded.", Ui.Get<RichTextBox>(main, "statusText").Text);
+                Assert.Equal(new[] { "Click The Attorney To Change In The List First!" }, boxes.Texts);
+            }
         }
 
         [Fact]
