@@ -123,6 +123,7 @@ namespace jalvevan
                 Form2 setupz= new Form2();
                 setupz.ShowDialog();
                 Application.Exit();
+                return;
             }
             statusText.AppendText("Logging In To Ridgeline Courier Services With Secure 128-Bit Encryption...\n");
             

@@ -41,9 +41,8 @@ namespace jalvevan
         {
             string xmlfile = @"C:\jalvevan\jalvevan.config";
             DataSet ds = new DataSet();
-            FileStream config = new FileStream(xmlfile, System.IO.FileMode.Open);
-            ds.ReadXml(config);
-            config.Close();
+            using (FileStream config = new FileStream(xmlfile, System.IO.FileMode.Open))
+                ds.ReadXml(config);
 
             return ds.Tables[0];
         }

@@ -122,6 +122,28 @@ namespace jalvevan.Tests
         }
 
         [Fact]
+        public void ABrokenConfigIsReplacedByLoginSetupAndNoLoginFollows()
+        {
+            System.IO.File.WriteAllText(@"C:\jalvevan\jalvevan.config", "this is not a config file");
+            using (Form1 main = Start())
+            using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
+            {
+                Ui.Drive<Form2>(setup =>
+                {
+                    Ui.Get<TextBox>(setup, "usernameBox").Text = Seed.Admin;
+                    Ui.Get<TextBox>(setup, "passwordBox").Text = Seed.AdminPass;
+                    Ui.Click(setup, "button1_Click");
+                });
+                Ui.Open(main, "Button1Click");
+                DrainQuitMessages();
+                Assert.Contains(boxes.Texts, t => t.StartsWith("Config File Error: Reconfig Necessary. Error: System.Xml.XmlException"));
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Error: "));
+                Assert.Equal(Seed.Admin, new ReUseCode().getinfo().Rows[0]["username"]);
+                Assert.DoesNotContain("Logging In", Status(main));
+            }
+        }
+
+        [Fact]
         public void NewerServerVersionShowsTheDialogAndEndsTheProgram()
         {
             System.Data.DataRow version = stub.Service.Data.Tables["Version"].Rows[0];
