@@ -5,6 +5,7 @@ using jalvevan;
 using System.Data;
 using jalvevan.com.garvavia.firewall;
 using System.IO;
+using System.Security;
 
 
 namespace jalvevan
@@ -128,8 +129,8 @@ namespace jalvevan
             statusText.AppendText("Logging In To Ridgeline Courier Services With Secure 128-Bit Encryption...\n");
             
             //Login, get information about the user's credentials
-            string credentials = "<?xml version=\"1.0\"?>\n<credentials>\n<username>"+username+"</username>\n";
-            credentials+="<password>"+password+"</password>\n</credentials>";
+            string credentials = "<?xml version=\"1.0\"?>\n<credentials>\n<username>"+SecurityElement.Escape(username)+"</username>\n";
+            credentials+="<password>"+SecurityElement.Escape(password)+"</password>\n</credentials>";
             string dsz = "";
             string cz = "";
             string wcz = "";

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Security;
 using System.Xml;
 
 namespace jalvevan
@@ -61,9 +62,9 @@ namespace jalvevan
 
                 string strInputXML = "<?xml version=\"1.0\"?>\n"
                     + "<credentials>\n"
-                    + "<username>" + username + "</username>\n"
-                    + "<password>" + password + "</password>\n"
-                    + "<jobnumber>" + jobnumber + "</jobnumber>\n"
+                    + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                    + "<password>" + SecurityElement.Escape(password) + "</password>\n"
+                    + "<jobnumber>" + SecurityElement.Escape(jobnumber) + "</jobnumber>\n"
                     + "</credentials>";
                 string xmlret = webservice.printOrder(strInputXML);
                 XmlDocument xmldoc = new XmlDocument();
@@ -106,8 +107,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet addrsrc = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -122,8 +123,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet Requestors = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -138,8 +139,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet Attorneys = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -154,8 +155,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet Doclist = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -170,8 +171,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet Branches = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -186,8 +187,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet zipstable = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -202,8 +203,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet frequentcourts = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -218,8 +219,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet wacourts = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -236,9 +237,9 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
-                + "<JobNum>" + jobnum + "</JobNum>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
+                + "<JobNum>" + SecurityElement.Escape(jobnum) + "</JobNum>\n"
                 + "</credentials>";
             DataSet jobinfo = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -255,11 +256,11 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
-                + "<searchfield>" + searchfield + "</searchfield>\n"
-                + "<searchtype>" + searchtype + "</searchtype>\n"
-                + "<show>" + show + "</show>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
+                + "<searchfield>" + SecurityElement.Escape(searchfield) + "</searchfield>\n"
+                + "<searchtype>" + SecurityElement.Escape(searchtype) + "</searchtype>\n"
+                + "<show>" + SecurityElement.Escape(show) + "</show>\n"
                 + "</credentials>";
             DataSet searchresults = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -273,8 +274,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
             webservice.Proxy = null;
@@ -288,8 +289,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet openjobs = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();
@@ -303,8 +304,8 @@ namespace jalvevan
         {
             string credentials = "<?xml version=\"1.0\"?>\n"
                 + "<credentials>\n"
-                + "<username>" + username + "</username>\n"
-                + "<password>" + password + "</password>\n"
+                + "<username>" + SecurityElement.Escape(username) + "</username>\n"
+                + "<password>" + SecurityElement.Escape(password) + "</password>\n"
                 + "</credentials>";
             DataSet openprocessjobs = new DataSet();
             com.garvavia.firewall.RALMELIN webservice = new jalvevan.com.garvavia.firewall.RALMELIN();

@@ -105,6 +105,37 @@ namespace jalvevan.Tests
             }
         }
 
+        // The request XML carries the password as text, so its & and < must reach the service as typed.
+        [Fact]
+        public void APasswordWithMarkupCharactersLogsInAndLoadsTheLists()
+        {
+            System.Data.DataRow mark = stub.Service.Data.Tables["Secs"].Select("SecID = '12'")[0];
+            mark["Password"] = "m&rk<pass";
+            try
+            {
+                using (Form1 main = Start())
+                using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
+                {
+                    Ui.WhenShown<Form2>(setup =>
+                    {
+                        Ui.Get<TextBox>(setup, "usernameBox").Text = "mark@smithlaw.example";
+                        Ui.Get<TextBox>(setup, "passwordBox").Text = "m&rk<pass";
+                        Ui.Click(setup, "button1_Click");
+                    });
+                    Ui.Click(main, "LoginSetupToolStripMenuItemClick");
+                    Ui.Click(main, "Button1Click");
+                    Assert.Empty(boxes.Texts);
+                    Assert.Equal("User Logged In: Mark Lowe", Ui.Get<Label>(main, "label1").Text);
+                    Assert.Equal(8, Status(main).Split('\n').Count(l => l.EndsWith(" Downloaded.")));
+                    Assert.DoesNotContain("Error", Status(main));
+                }
+            }
+            finally
+            {
+                mark["Password"] = "markpass";
+            }
+        }
+
         [Fact]
         public void BadPasswordShowsTheErrorAndKeepsTheMenusHidden()
         {
