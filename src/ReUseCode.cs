@@ -83,7 +83,7 @@ namespace jalvevan
                 }
 
                 byte[] data = System.Convert.FromBase64String(base64str);
-                FileStream files = new FileStream(filepath, System.IO.FileMode.CreateNew);
+                FileStream files = new FileStream(filepath, System.IO.FileMode.Create);
                 BinaryWriter bw = new BinaryWriter(files);
 
                 int count = System.Convert.ToInt32(data.Length);

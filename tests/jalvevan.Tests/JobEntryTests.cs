@@ -108,6 +108,16 @@ namespace jalvevan.Tests
             Assert.Contains("SUBPOENA DUCES TECUM", File.ReadAllText(workOrder));
         }
 
+        // The work order's file is already in tempdir from the first launch.
+        [Fact]
+        public void AWorkOrderLaunchedAgainIsWrittenAndOpenedAsTheFirstTime()
+        {
+            string first = rrr.launchworkorder("1001", Seed.Admin, Seed.AdminPass);
+            string second = rrr.launchworkorder("1001", Seed.Admin, Seed.AdminPass);
+            Assert.Equal(first, second);
+            Assert.Contains("WORK ORDER 1001", File.ReadAllText(Directory.GetFiles(TempDir, "WorkOrder1001.txt").Single()));
+        }
+
         [Fact]
         public void AJobFormOpenedAfterAnotherInOneLoginListsEachCourtOnceNumberedOnce()
         {
