@@ -1115,8 +1115,8 @@ namespace jalvevan
                 string neworderno = "";
                 int bad = 0;
                 // Read from the bound ValueMember columns, so these are ids, not the display text.
-                this.secretaryid = secidbox.SelectedValue.ToString();
-                this.attorneyid = attyidbox.SelectedValue.ToString();
+                this.secretaryid = Convert.ToString(secidbox.SelectedValue);
+                this.attorneyid = Convert.ToString(attyidbox.SelectedValue);
                 this.branchid = branchbox.SelectedValue.ToString();
 
                 string newduedate = "0000-00-00";
@@ -1347,7 +1347,7 @@ namespace jalvevan
                         
                         // A good reply is "OK~" followed by the order number. For example
                         // "OK~12345" gives neworderno "12345". A reply other than OK, or an empty
-                        // number, counts as failure.
+                        // number, counts as failure and the reply is shown.
                         char[] charArr = { '~' };
                         string[] yeah = theurl.Split(charArr);
 
@@ -1363,8 +1363,12 @@ namespace jalvevan
                         }
                         else
                         {
-                            // A reply other than OK sets the failure flag without a message.
+                            // A reply other than OK sets the failure flag.
                             bad = 1; 
+                        }
+                        if (bad == 1)
+                        {
+                            System.Windows.Forms.MessageBox.Show("Job Not Accepted: " + theurl);
                         }
                     }
                     catch (Exception ex)

@@ -152,8 +152,8 @@ namespace jalvevan
             catch
             {
             }
-            // If secdata or attydata has no table, neither box is bound. SelectedValue is then
-            // null, and button2_Click throws on its ToString.
+            // If secdata has no table, neither box is bound; if attydata has none, the attorney
+            // box is not. SelectedValue is then null, and button2_Click sends an empty id.
             try
             {
                 DataView secview = new DataView(secdata.Tables[0]);
@@ -242,8 +242,8 @@ namespace jalvevan
                 string nwlcasenum = "";
                 int reply = 0;
 
-                secretaryid = secidbox.SelectedValue.ToString();
-                attorneyid = attyidbox.SelectedValue.ToString();
+                secretaryid = Convert.ToString(secidbox.SelectedValue);
+                attorneyid = Convert.ToString(attyidbox.SelectedValue);
                 branchid = branchbox.SelectedValue.ToString();
 
                 // Unchecked date pickers send this all-zero date string in place of a real date.
@@ -565,7 +565,7 @@ namespace jalvevan
                         RALMELIN p = new RALMELIN();
                         p.Proxy = null;
                         // The reply is expected as "OK~<case number>". Any other first field, or
-                        // an empty case number, counts as a failure and shows no message. A reply
+                        // an empty case number, counts as a failure and shows the reply. A reply
                         // of "OK" with no "~" throws IndexOutOfRange, and the catch reports it.
                         results = p.newProcessJob(stringWriter.ToString());
                         char[] sep = { '~' };
@@ -583,6 +583,10 @@ namespace jalvevan
                         else
                         {
                             reply = 1;
+                        }
+                        if (reply == 1)
+                        {
+                            MessageBox.Show("Job Not Accepted: " + results);
                         }
                     }
                     catch (Exception ex)

@@ -20,11 +20,11 @@ namespace jalvevan.Tests
             this.stub = stub;
         }
 
-        // Logs in as the firm's admin the way Form1 does, opens the job form T from Form1's menu
-        // handler, runs fill on it and closes it; returns the message boxes shown meanwhile.
-        List<string> RunJobForm<T>(string menuHandler, Action<T> fill) where T : Form
+        // Logs in (as the firm's admin unless told) the way Form1 does, opens the job form T from
+        // Form1's menu handler, runs fill on it and closes it; returns the message boxes shown meanwhile.
+        List<string> RunJobForm<T>(string menuHandler, Action<T> fill, string user = Seed.Admin, string pass = Seed.AdminPass) where T : Form
         {
-            using (Form1 main = stub.LogIn(Seed.Admin, Seed.AdminPass))
+            using (Form1 main = stub.LogIn(user, pass))
             using (Ui.MessageBoxes boxes = Ui.CatchMessageBoxes())
             {
                 Ui.Drive(fill);
@@ -44,38 +44,52 @@ namespace jalvevan.Tests
         }
 
         // Submits with fill, then returns the stored job whose work order file was written.
-        DataRow SubmitAndFindJob<T>(string menuHandler, Action<T> fill, out string workOrder) where T : Form
+        DataRow SubmitAndFindJob<T>(string menuHandler, Action<T> fill, out string workOrder, string user = Seed.Admin, string pass = Seed.AdminPass) where T : Form
         {
             string[] before = Directory.GetFiles(TempDir);
-            List<string> boxes = RunJobForm(menuHandler, fill);
+            List<string> boxes = RunJobForm(menuHandler, fill, user, pass);
             // Mono cannot open the written file, so the form reports the host's error (JOBS.md).
             Assert.Contains(boxes, t => t.StartsWith("ERROR, Please Try Again"));
             workOrder = Assert.Single(Directory.GetFiles(TempDir).Except(before));
             string num = Path.GetFileNameWithoutExtension(workOrder).Replace("WorkOrder", "");
-            string detail = stub.Service.Call("getJobDetail", "<getJobDetail><username>" + Seed.Admin + "</username><password>"
-                + Seed.AdminPass + "</password><JobNum>" + num + "</JobNum></getJobDetail>");
+            string detail = stub.Service.Call("getJobDetail", "<getJobDetail><username>" + user + "</username><password>"
+                + pass + "</password><JobNum>" + num + "</JobNum></getJobDetail>");
             DataSet ds = new DataSet();
             ds.ReadXml(new StringReader(detail), XmlReadMode.InferSchema);
             return ds.Tables["JobDetail"].Rows[0];
+        }
+
+        static void SubmitProcessJob(jobentry f)
+        {
+            Ui.Get<ComboBox>(f, "branchbox").SelectedValue = "2";
+            Set(f, "clientfilenum", "SL-77");
+            Set(f, "caseno", "24-2-01234-5");
+            Set(f, "servee", "John Doe");
+            Set(f, "addr", "1200 Broadway");
+            Set(f, "city", "Tacoma");
+            Set(f, "zip", "98402");
+            Check(f, "procffts");
+            Check(f, "workatoffice");
+            Ui.Click(f, "button2_Click");
+        }
+
+        static void SubmitMessengerJob(courierentry f)
+        {
+            Ui.Get<ComboBox>(f, "branchbox").SelectedValue = "1";
+            Set(f, "jobtypebox", "On Call");
+            Ui.Get<DateTimePicker>(f, "duedate").Value = DateTime.Today.AddDays(2);
+            Set(f, "clientfilenum", "SL-78");
+            Set(f, "addr", "400 Pine St");
+            Set(f, "docs", "SUBPOENA DUCES TECUM");
+            Check(f, "obtainsig");
+            Ui.Click(f, "button4_Click");
         }
 
         [Fact]
         public void NewProcessJobIsStoredAndItsWorkOrderWritten()
         {
             string workOrder;
-            DataRow job = SubmitAndFindJob<jobentry>("NewProcessJobToolStripMenuItemClick", f =>
-            {
-                Ui.Get<ComboBox>(f, "branchbox").SelectedValue = "2";
-                Set(f, "clientfilenum", "SL-77");
-                Set(f, "caseno", "24-2-01234-5");
-                Set(f, "servee", "John Doe");
-                Set(f, "addr", "1200 Broadway");
-                Set(f, "city", "Tacoma");
-                Set(f, "zip", "98402");
-                Check(f, "procffts");
-                Check(f, "workatoffice");
-                Ui.Click(f, "button2_Click");
-            }, out workOrder);
+            DataRow job = SubmitAndFindJob<jobentry>("NewProcessJobToolStripMenuItemClick", SubmitProcessJob, out workOrder);
             Assert.Equal("PROCESS", job["Type"]);
             Assert.Equal("24-2-01234-5", job["caseno"]);
             Assert.Equal("John Doe", job["servee"]);
@@ -89,23 +103,56 @@ namespace jalvevan.Tests
         public void NewMessengerJobIsStoredAndItsWorkOrderWritten()
         {
             string workOrder;
-            DataRow job = SubmitAndFindJob<courierentry>("NewMessengerJobToolStripMenuItemClick", f =>
-            {
-                Ui.Get<ComboBox>(f, "branchbox").SelectedValue = "1";
-                Set(f, "jobtypebox", "On Call");
-                Ui.Get<DateTimePicker>(f, "duedate").Value = DateTime.Today.AddDays(2);
-                Set(f, "clientfilenum", "SL-78");
-                Set(f, "addr", "400 Pine St");
-                Set(f, "docs", "SUBPOENA DUCES TECUM");
-                Check(f, "obtainsig");
-                Ui.Click(f, "button4_Click");
-            }, out workOrder);
+            DataRow job = SubmitAndFindJob<courierentry>("NewMessengerJobToolStripMenuItemClick", SubmitMessengerJob, out workOrder);
             Assert.Equal("COURIER", job["Type"]);
             Assert.Equal("SL-78", job["clientfilenum"]);
             Assert.Equal("3", job["jobtype"]);
             Assert.Equal("1", job["branchid"]);
             Assert.Equal("1", job["obtainsig"]);
             Assert.Contains("SUBPOENA DUCES TECUM", File.ReadAllText(workOrder));
+        }
+
+        // Nora's firm has no attorneys yet, so its attorney box has nothing to pick.
+        [Fact]
+        public void AFirmWithNoAttorneysSubmitsBothKindsOfJobWithAnEmptyAttorney()
+        {
+            string workOrder;
+            DataRow process = SubmitAndFindJob<jobentry>("NewProcessJobToolStripMenuItemClick", SubmitProcessJob, out workOrder, Seed.NewFirmRequestor, Seed.NewFirmRequestorPass);
+            DataRow messenger = SubmitAndFindJob<courierentry>("NewMessengerJobToolStripMenuItemClick", SubmitMessengerJob, out workOrder, Seed.NewFirmRequestor, Seed.NewFirmRequestorPass);
+            foreach (DataRow job in new[] { process, messenger })
+            {
+                Assert.Equal("31", job["secretaryid"]);
+                Assert.Equal("", job["attorneyid"].ToString());
+            }
+        }
+
+        // The service refuses a job when the login's password was changed while the form was open.
+        [Fact]
+        public void AJobTheServiceRefusesShowsItsReplyInBothForms()
+        {
+            DataRow admin = stub.Service.Data.Tables["Admin"].Rows[0];
+            int jobs = stub.Service.Data.Tables["Job"].Rows.Count;
+            try
+            {
+                List<string> boxes = RunJobForm<jobentry>("NewProcessJobToolStripMenuItemClick", f =>
+                {
+                    admin["password"] = "changed";
+                    SubmitProcessJob(f);
+                    admin["password"] = Seed.AdminPass;
+                });
+                boxes.AddRange(RunJobForm<courierentry>("NewMessengerJobToolStripMenuItemClick", f =>
+                {
+                    admin["password"] = "changed";
+                    SubmitMessengerJob(f);
+                    admin["password"] = Seed.AdminPass;
+                }));
+                Assert.Equal(new[] { "Job Not Accepted: ERROR: Invalid Login", "Job Not Accepted: ERROR: Invalid Login" }, boxes);
+            }
+            finally
+            {
+                admin["password"] = Seed.AdminPass;
+            }
+            Assert.Equal(jobs, stub.Service.Data.Tables["Job"].Rows.Count);
         }
 
         // The work order's file is already in tempdir from the first launch.

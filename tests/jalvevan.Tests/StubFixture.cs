@@ -71,5 +71,8 @@ namespace jalvevan.Tests
         public const string AdminPass = "adminpass";
         public const string Requestor = "jane@smithlaw.example";
         public const string RequestorPass = "janepass";
+        // The one requestor of a firm with no attorneys or frequent documents yet.
+        public const string NewFirmRequestor = "nora@newfirm.example";
+        public const string NewFirmRequestorPass = "norapass";
     }
 }
