@@ -290,6 +290,8 @@ namespace jalvevan
                 // The returned DataSet replaces the cleared one. If the call throws, reqdocs stays
                 // empty, so the rebind below is skipped and the grid keeps its previous binding.
                 reqdocs = rrr.getDocs(username, password);
+                // Unbound first, so a reply with no rows leaves the grid empty.
+                this.docGrid.DataSource = null;
                 System.Data.DataTableCollection dtControls =
               this.reqdocs.Tables;
 

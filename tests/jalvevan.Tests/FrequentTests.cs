@@ -100,6 +100,25 @@ namespace jalvevan.Tests
             Assert.Empty(Rows(main.docs, "FDoc", "Display", "TST2"));
         }
 
+        // Nora's firm has no frequent documents, so removing the one she added leaves none to list.
+        [Fact]
+        public void J9_RemovingTheOnlyDocumentLeavesTheGridEmpty()
+        {
+            Form1 main = fx.LogIn(Seed.NewFirmRequestor, Seed.NewFirmRequestorPass);
+            int shown = -1;
+            Ui.Drive<reqdocz>(d =>
+            {
+                Ui.Get<TextBox>(d, "docdis").Text = "ONLY";
+                Ui.Get<TextBox>(d, "doc").Text = "ONLY PAPERS";
+                Ui.Click(d, "button1_Click");
+                Ui.Drive<editreqfreqdoc>(e => Ui.Click(e, "button2_Click"));
+                Ui.Invoke(d, "docGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, Pick(d, "docGrid", "Display", "ONLY").SelectedRows[0].Index));
+                shown = Ui.Get<DataGridView>(d, "docGrid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+            });
+            Ui.Open(main, "FrequentDocumentsToolStripMenuItemClick");
+            Assert.Equal(0, shown);
+        }
+
         [Fact]
         public void J13_AdminAddsAnAddressForARequestor()
         {
