@@ -882,6 +882,7 @@ namespace jalvevan
             childA.firststring = s;
             childA.addrdata = adata;
             childA.ShowDialog();
+            childA.Dispose();
             // The box is cleared and the key marked handled, so the key is not also typed here and
             // the next key press opens a new search.
             this.freqsearch.Text = "";
@@ -1069,6 +1070,7 @@ namespace jalvevan
             }
             else
             {
+                this.jobtypebox.Enabled = false;
                 this.label3.Enabled = false;
                 this.attyidbox.Enabled = false;
                 this.label38.Enabled = false;

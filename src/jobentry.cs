@@ -80,6 +80,7 @@ namespace jalvevan
             childA.firststring = thisletter;
             childA.addrdata = adata;
             childA.ShowDialog();
+            childA.Dispose();
             // The field is cleared after the modal dialog closes, so the next keystroke starts a
             // fresh search. Handled stops the key from also reaching the text box.
             freqsearch.Text = "";
