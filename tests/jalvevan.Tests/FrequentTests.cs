@@ -113,7 +113,7 @@ namespace jalvevan.Tests
                 Ui.Click(d, "button1_Click");
                 Ui.Drive<editreqfreqdoc>(e => Ui.Click(e, "button2_Click"));
                 Ui.Invoke(d, "docGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, Pick(d, "docGrid", "Display", "ONLY").SelectedRows[0].Index));
-                shown = Ui.Get<DataGridView>(d, "docGrid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                shown = Ui.Get<DataGridView>(d, "docGrid").Rows.Count;
             });
             Ui.Open(main, "FrequentDocumentsToolStripMenuItemClick");
             Assert.Equal(0, shown);
